@@ -5,11 +5,301 @@ using System.IO;
 using System.Security.Principal;
 using Low_Specs_Experience_X.Properties;
 using System.Net.Http;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Low_Specs_Experience_X.Resources;
 
 namespace Low_Specs_Experience_X
 {
     public partial class optimizationUI : Form
     {
+        // Chosen in the control panel and read by every game's builder.
+        public string optimizationType;
+        public string optimizationMethod;
+        public string optimizationModeShort;
+        public string optionalTweaksVsyncValue;
+
+        // The loaded game's config files, and what the builders make of them.
+        public string mainConfigFileSource;
+        public string firstConfigFileSource;
+        public string updatedContent;
+        public string globalResolutionValueString;
+        public string mainConfigFileContent;
+        public string firstConfigFileContent;
+        public string secondConfigFileContent;
+        public string thirdConfigFileContent;
+        public string mainConfigFileContent_Global;
+        public string firstConfigFileContent_Global;
+        public string secondConfigFileContent_Global;
+        public string thirdConfigFileContent_Global;
+
+        // Values the builders pass from their rules into the config text.
+        public string AAMode;
+        public string AAModeAlt;
+        public string AAModeQuality;
+        public string AAModeDLSSQuality;
+        public string AAModeFSRQuality;
+        public string AAModeResolutionScale;
+        public string dynamicAAQual;
+        public string dynamicTexQual;
+        public string dynamicShadowQual;
+        public string dynamicColorProcQual;
+        public string frameGenerationNvidiaValue;
+        public string frameGenerationAMDValue;
+
+        public bool optionalTweaks_VsyncIsEnabled;
+        public bool optionalTweaks_FrameGenIsEnabled;
+        public bool autoResoIndexFinderSupported;
+        public bool gpuTechDLSSAvailable;
+        public bool gpuTechAlreadyUsingDLSSFG;
+        public bool frameGenerationNvidia;
+        public bool frameGenerationAMD;
+
+        public int primaryDisplayResolutionHeight;
+        public int getSupportedResolutions_NativeIndex;
+        public int autoResoFinderSystemIntegerValueFinal;
+
+        [StructLayout(LayoutKind.Sequential)]
+        private struct DEVMODE
+        {
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+            public string dmDeviceName;
+            public short dmSpecVersion;
+            public short dmDriverVersion;
+            public short dmSize;
+            public short dmDriverExtra;
+            public int dmFields;
+            public int dmPositionX;
+            public int dmPositionY;
+            public int dmDisplayOrientation;
+            public int dmDisplayFixedOutput;
+            public short dmColor;
+            public short dmDuplex;
+            public short dmYResolution;
+            public short dmTTOption;
+            public short dmCollate;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+            public string dmFormName;
+            public short dmLogPixels;
+            public int dmBitsPerPel;
+            public int dmPelsWidth;
+            public int dmPelsHeight;
+            public int dmDisplayFlags;
+            public int dmDisplayFrequency;
+            public int dmICMMethod;
+            public int dmICMIntent;
+            public int dmMediaType;
+            public int dmDitherType;
+            public int dmReserved1;
+            public int dmReserved2;
+            public int dmPanningWidth;
+            public int dmPanningHeight;
+        }
+
+        [DllImport("user32.dll")]
+        private static extern bool EnumDisplaySettings(string deviceName, int modeNum, ref DEVMODE devMode);
+
+        /// <summary>
+        /// Looks up the stored resolution among the primary display's modes, listed once each as
+        /// width x height in ascending order. Found: autoResoIndexFinderSupported is true and both
+        /// index fields hold its position. Not found, or the display cannot be asked (as under
+        /// Mono): autoResoIndexFinderSupported is false.
+        /// </summary>
+        public void autoResoIndexFinder()
+        {
+            autoResoIndexFinderSupported = false;
+            try
+            {
+                var supportedResolutions = new List<Tuple<int, int>>();
+                DEVMODE mode = new DEVMODE();
+                mode.dmSize = (short)Marshal.SizeOf(typeof(DEVMODE));
+                for (int modeNum = 0; EnumDisplaySettings(null, modeNum, ref mode); modeNum++)
+                {
+                    supportedResolutions.Add(Tuple.Create(mode.dmPelsWidth, mode.dmPelsHeight));
+                }
+                var sortedResolutions = supportedResolutions.Distinct().OrderBy(r => r.Item1).ThenBy(r => r.Item2).ToList();
+                int index = sortedResolutions.IndexOf(Tuple.Create(int.Parse(Settings.Default.resolutionWidth), int.Parse(Settings.Default.resolutionHeight)));
+                if (index >= 0)
+                {
+                    autoResoIndexFinderSupported = true;
+                    getSupportedResolutions_NativeIndex = index;
+                    autoResoFinderSystemIntegerValueFinal = index;
+                }
+            }
+            catch
+            {
+                autoResoIndexFinderSupported = false;
+            }
+        }
+
+        // The presets each mode offers, in the order the preset list shows them.
+        private static readonly string[] optimizedPresets = { "01", "02", "03", "04", "05", "06", "I" };
+        private static readonly string[] performancePresets = { "A", "B", "C", "D", "E", "F", "G", "H", "I" };
+        private static readonly string[] performanceModesShort = { "_performance", "_balanced", "_quality" };
+
+        // The loaded game's builder; null until the catalog loads a game.
+        private Action<optimizationUI> loadedGameBuilder;
+
+        public optimizationUI()
+        {
+            InitializeComponent();
+            Text = Language.MainUI_OptimizationControlPanel_WindowName;
+            qualityModeButton.Text = Language.ControlPanel_Label_Quality;
+            performanceModeButton.Text = Language.ControlPanel_Label_Performance;
+            frameGenerationCheckBox.Text = Language.ControlPanel_Label_FrameGeneration_CheckBoxName;
+            optimizeButton.Text = Language.ControlPanel_ButtonLabel_Optimize;
+            modeShortSelection.Items.AddRange(performanceModesShort);
+            modeShortSelection.SelectedIndex = 0;
+            fillPresetChoices();
+            showStoredResolution();
+            readGpuFacts();
+        }
+
+        /// <summary>
+        /// Called by the catalog: the game's name, its builder and the config file(s) it rewrites.
+        /// firstConfig is null for a game with only a main config.
+        /// </summary>
+        public void LoadGame(string gameName, Action<optimizationUI> builder, string mainConfig, string firstConfig)
+        {
+            loadedGameLabel.Text = gameName;
+            loadedGameBuilder = builder;
+            mainConfigFileSource = mainConfig;
+            firstConfigFileSource = firstConfig;
+        }
+
+        /// <summary>
+        /// GPU facts from the video controllers' names. WMI throws under Mono; then all stay false.
+        /// </summary>
+        private void readGpuFacts()
+        {
+            try
+            {
+                using (var searcher = new System.Management.ManagementObjectSearcher("SELECT Name FROM Win32_VideoController"))
+                {
+                    foreach (var videoController in searcher.Get())
+                    {
+                        string name = videoController["Name"] as string ?? "";
+                        gpuTechDLSSAvailable |= name.Contains("RTX");
+                        frameGenerationNvidia |= name.Contains("RTX 40") || name.Contains("RTX 50");
+                        frameGenerationAMD |= name.Contains("Radeon");
+                    }
+                }
+            }
+            catch
+            {
+                gpuTechDLSSAvailable = frameGenerationNvidia = frameGenerationAMD = false;
+            }
+            gpuTechAlreadyUsingDLSSFG = frameGenerationNvidia;
+        }
+
+        private void fillPresetChoices()
+        {
+            presetSelection.Items.Clear();
+            if (qualityModeButton.Checked)
+            {
+                presetSelection.Items.AddRange(new object[] { Language.ControlPanel_Label_Quality_Preset_01, Language.ControlPanel_Label_Quality_Preset_02, Language.ControlPanel_Label_Quality_Preset_03, Language.ControlPanel_Label_Quality_Preset_04, Language.ControlPanel_Label_Quality_Preset_05, Language.ControlPanel_Label_Quality_Preset_06, "I" });
+            }
+            else
+            {
+                presetSelection.Items.AddRange(performancePresets);
+            }
+            presetSelection.SelectedIndex = 0;
+            modeShortSelection.Visible = performanceModeButton.Checked;
+        }
+
+        private void showStoredResolution()
+        {
+            resolutionLabel.Text = Language.ControlPanel_Label_Resolution + " " + Settings.Default.resolutionWidth + " x " + Settings.Default.resolutionHeight;
+        }
+
+        // Hover look of the blue Optimize button and the gray dialog buttons.
+        private void ButtonMouseEnter(object sender, EventArgs e)
+        {
+            Button b = (Button)sender;
+            b.BackColor = System.Drawing.Color.Transparent;
+            b.FlatStyle = FlatStyle.Flat;
+        }
+
+        private void ButtonMouseLeave(object sender, EventArgs e)
+        {
+            Button b = (Button)sender;
+            b.BackColor = b == optimizeButton ? System.Drawing.Color.FromArgb(0, 92, 255) : System.Drawing.Color.FromArgb(52, 52, 52);
+            b.FlatStyle = FlatStyle.Popup;
+        }
+
+        private void qualityModeButton_CheckedChanged(object sender, EventArgs e)
+        {
+            fillPresetChoices();
+        }
+
+        private void frameGenerationCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            optionalTweaks_FrameGenIsEnabled = frameGenerationCheckBox.Checked;
+        }
+
+        private void optionalSettingsButton_Click(object sender, EventArgs e)
+        {
+            using (var optionalSettings = new optimizationUIOptionalSettings())
+            {
+                optionalSettings.ShowDialog(this);
+            }
+        }
+
+        private void resolutionButton_Click(object sender, EventArgs e)
+        {
+            using (var resolutionSelection = new optimizationUICustomResolutionSelection())
+            {
+                resolutionSelection.ShowDialog(this);
+            }
+            showStoredResolution();
+        }
+
+        /// <summary>
+        /// Runs the loaded game's builder for the chosen mode and preset, writes its config
+        /// file(s) and shows the report.
+        /// </summary>
+        private void optimizeButton_Click(object sender, EventArgs e)
+        {
+            if (loadedGameBuilder == null)
+            {
+                MessageBox.Show(Language.MessageBox_OptimizationSetupIncomplete_Message, Language.MessageBox_OptimizationSetupIncomplete_Caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            string writtenFiles;
+            try
+            {
+                optionalTweaks_VsyncIsEnabled = Settings.Default.optionalTweaksVsync;
+                primaryDisplayResolutionHeight = Screen.PrimaryScreen.Bounds.Height;
+                optimizationType = qualityModeButton.Checked ? "optimized" : "performance";
+                optimizationMethod = (qualityModeButton.Checked ? optimizedPresets : performancePresets)[presetSelection.SelectedIndex];
+                optimizationModeShort = performanceModesShort[modeShortSelection.SelectedIndex];
+                loadedGameBuilder(this);
+
+                File.WriteAllText(mainConfigFileSource, mainConfigFileContent);
+                writtenFiles = mainConfigFileSource;
+                if (firstConfigFileSource != null)
+                {
+                    File.WriteAllText(firstConfigFileSource, firstConfigFileContent);
+                    writtenFiles += "; " + firstConfigFileSource;
+                }
+            }
+            catch
+            {
+                MessageBox.Show(Language.MessageBox_OptimizationCrash_Message, Language.MessageBox_OptimizationApplication_Caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            Settings.Default.customMessageBoxContentBig = Language.MessageBox_OptimizationSuccess_Message;
+            Settings.Default.customMessageBoxContentSmall = Language.MessageBox_OptimizationStatusFinal_Message;
+            Settings.Default.customMessageBoxContentCopyToClip = writtenFiles;
+            Settings.Default.Save();
+            using (var report = new optimizationUICustomMessage())
+            {
+                report.ShowDialog(this);
+            }
+        }
+
 
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace Low_Specs_Experience_X
         {
             goBackButton.BackColor = Color.Transparent;
             goBackButton.ForeColor = Color.White;
-            goBackButton.Image = Resources.goBackArrow1;
+            goBackButton.Image = Properties.Resources.goBackArrow1;
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Low_Specs_Experience_X
         {
             goBackButton.BackColor = Color.Transparent;
             goBackButton.ForeColor = Color.DarkGray;
-            goBackButton.Image = Resources.goBackArrow1_G;
+            goBackButton.Image = Properties.Resources.goBackArrow1_G;
         }
 
         /// <summary>
@@ -474,7 +474,7 @@ namespace Low_Specs_Experience_X
             goBackButton.FlatStyle = FlatStyle.Flat;
             goBackButton.Font = new Font("Segoe UI", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             goBackButton.ForeColor = Color.DarkGray;
-            goBackButton.Image = Resources.goBackArrow1_G;
+            goBackButton.Image = Properties.Resources.goBackArrow1_G;
             goBackButton.ImageAlign = ContentAlignment.MiddleLeft;
             goBackButton.Location = new Point(203, 4);
             goBackButton.Name = "goBackButton";
