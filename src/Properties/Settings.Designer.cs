@@ -297,5 +297,14 @@ namespace Low_Specs_Experience_X.Properties {
                 this["AppSettings_Current_CompatibilityModeBool"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://vendor.example/lse-v13-redirect/latest-version.txt")]
+        public string CheckForUpdatesURL {
+            get {
+                return ((string)(this["CheckForUpdatesURL"]));
+            }
+        }
     }
 }

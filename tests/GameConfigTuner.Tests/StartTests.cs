@@ -1,0 +1,43 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Low_Specs_Experience_X.Properties;
+using Xunit;
+
+namespace Low_Specs_Experience_X.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void Start_WithWelcomeHidden_ShowsOnlyTheMainWindow()
+        {
+            Settings.Default.neverShowAgainGettingStartedScreen = true;
+            using (var modals = new Modals())
+            {
+                Program.Main();
+                Assert.Equal(new[] { "mainUI" }, modals.Seen.Select(s => s.type));
+            }
+        }
+
+        [Fact]
+        public void Start_ShowsWelcomeFirst_AndItsTickedBoxIsSavedOnClose()
+        {
+            Settings.Default.neverShowAgainGettingStartedScreen = false;
+            using (var modals = new Modals())
+            {
+                modals.Answer = form =>
+                {
+                    if (form is gettingStarted)
+                    {
+                        Modals.Find<CheckBox>(form, "neverShowAgainWelcomeScreen").Checked = true;
+                        Modals.Find<Button>(form, "closeThisWindow").PerformClick();
+                    }
+                };
+                Program.Main();
+                Assert.Equal(new[] { "gettingStarted", "mainUI" }, modals.Seen.Select(s => s.type));
+            }
+            Settings.Default.Reload();
+            Assert.True(Settings.Default.neverShowAgainGettingStartedScreen);
+        }
+    }
+}
