@@ -45,7 +45,7 @@ namespace Low_Specs_Experience_X
         public string dynamicShadowQual;
         public string dynamicColorProcQual;
         public string frameGenerationNvidiaValue;
-        public string frameGenerationAMDValue;
+        public string frameGenerationAMDValue = "0";
 
         public bool optionalTweaks_VsyncIsEnabled;
         public bool optionalTweaks_FrameGenIsEnabled;

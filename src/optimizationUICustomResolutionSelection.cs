@@ -66,15 +66,6 @@ namespace Low_Specs_Experience_X
 
         private void ApplyResolution_Click(object sender, EventArgs e)
         {
-            // Both the current resolution and the custom pair get the same raw text.
-            Settings.Default.resolutionWidth = CustomResolutionBoxX.Text;
-            Settings.Default.resolutionHeight = CustomResolutionBoxY.Text;
-
-            Settings.Default.resolutionWidthCustom = CustomResolutionBoxX.Text;
-            Settings.Default.resolutionHeightCustom = CustomResolutionBoxY.Text;
-
-            Settings.Default.Save();
-
             // int.Parse throws on empty, non-numeric or out-of-int-range text, such as "abc" or
             // "99999999999". The catch shows the same message as a range failure, and the form
             // stays open.
@@ -106,6 +97,16 @@ namespace Low_Specs_Experience_X
                 }
                 else
                 {
+                    // Only a valid size is stored. Both the current resolution and the custom pair
+                    // get the same raw text.
+                    Settings.Default.resolutionWidth = CustomResolutionBoxX.Text;
+                    Settings.Default.resolutionHeight = CustomResolutionBoxY.Text;
+
+                    Settings.Default.resolutionWidthCustom = CustomResolutionBoxX.Text;
+                    Settings.Default.resolutionHeightCustom = CustomResolutionBoxY.Text;
+
+                    Settings.Default.Save();
+
                     this.Close();
                 }
 

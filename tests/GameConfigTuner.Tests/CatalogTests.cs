@@ -17,6 +17,7 @@ namespace Low_Specs_Experience_X.Tests
         internal static (Modals modals, optimizationUI controlPanel) Load(string game, string folder, string platform = "PlatformSelectionOther")
         {
             var catalog = new mainUIOptimizationCatalog();
+            var openBefore = Application.OpenForms.OfType<optimizationUI>().ToList();
             var modals = new Modals();
             modals.Answer = form =>
             {
@@ -27,8 +28,7 @@ namespace Low_Specs_Experience_X.Tests
             Modals.Find<ComboBox>(catalog, "OptimizationSelection").SelectedItem = game;
             Modals.Find<Button>(catalog, "LoadTheOptimizationPackageButton").PerformClick();
             modals.Dispose();
-            var controlPanel = Application.OpenForms.OfType<optimizationUI>().LastOrDefault();
-            controlPanel?.Hide();
+            var controlPanel = Application.OpenForms.OfType<optimizationUI>().Except(openBefore).SingleOrDefault();
             return (modals, controlPanel);
         }
 

@@ -11,7 +11,7 @@ namespace Low_Specs_Experience_X.Tests
 {
     /// <summary>
     /// Answers every window that opens while it lives, so that no test waits on a dialog: each new
-    /// window is recorded (its type, caption and text) and handed to Answer, or else closed.
+    /// window is recorded (its type, caption and text), handed to Answer, and closed if still open.
     /// </summary>
     internal sealed class Modals : IDisposable
     {
@@ -27,14 +27,20 @@ namespace Low_Specs_Experience_X.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(known.Add).ToList())
                 {
                     Seen.Add((form.GetType().Name, form.Text, TextOf(form)));
-                    if (Answer != null && !(form.GetType().FullName ?? "").StartsWith("System.Windows.Forms.MessageBox"))
+                    bool answer = Answer != null && !(form.GetType().FullName ?? "").StartsWith("System.Windows.Forms.MessageBox");
+                    // Answered after this tick returns: a timer does not tick again inside its own
+                    // Tick, so a dialog the answer opens would be left waiting.
+                    form.BeginInvoke(new Action(() =>
                     {
-                        Answer(form);
-                    }
-                    if (!form.IsDisposed && form.Visible)
-                    {
-                        form.Close();
-                    }
+                        if (answer)
+                        {
+                            Answer(form);
+                        }
+                        if (!form.IsDisposed && form.Visible)
+                        {
+                            form.Close();
+                        }
+                    }));
                 }
             };
             timer.Start();
