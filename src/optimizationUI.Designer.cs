@@ -62,9 +62,9 @@ namespace Low_Specs_Experience_X
             this.qualityModeButton.Checked = true;
             this.qualityModeButton.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold);
             this.qualityModeButton.ForeColor = System.Drawing.Color.White;
-            this.qualityModeButton.Location = new System.Drawing.Point(150, 72);
+            this.qualityModeButton.Location = new System.Drawing.Point(130, 72);
             this.qualityModeButton.Name = "qualityModeButton";
-            this.qualityModeButton.Size = new System.Drawing.Size(150, 24);
+            this.qualityModeButton.Size = new System.Drawing.Size(170, 24);
             this.qualityModeButton.TabStop = true;
             this.qualityModeButton.CheckedChanged += new System.EventHandler(this.qualityModeButton_CheckedChanged);
             // 
@@ -74,7 +74,7 @@ namespace Low_Specs_Experience_X
             this.performanceModeButton.ForeColor = System.Drawing.Color.White;
             this.performanceModeButton.Location = new System.Drawing.Point(310, 72);
             this.performanceModeButton.Name = "performanceModeButton";
-            this.performanceModeButton.Size = new System.Drawing.Size(150, 24);
+            this.performanceModeButton.Size = new System.Drawing.Size(170, 24);
             // 
             // presetSelection
             // 

@@ -38,6 +38,7 @@ namespace Low_Specs_Experience_X.Tests
             }
             Settings.Default.Reload();
             Assert.True(Settings.Default.neverShowAgainGettingStartedScreen);
+            Assert.Equal("1920", Settings.Default.resolutionWidth);
         }
     }
 }
