@@ -27,7 +27,8 @@ namespace Low_Specs_Experience_X
             // 
             // optimizationCatalog
             // 
-            this.optimizationCatalog.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.optimizationCatalog.Location = new System.Drawing.Point(127, 24);
+            this.optimizationCatalog.Size = new System.Drawing.Size(842, 655);
             this.optimizationCatalog.Name = "optimizationCatalog";
             // 
             // newVersionPrompt
@@ -42,7 +43,7 @@ namespace Low_Specs_Experience_X
             this.buttonsPanel.Controls.Add(this.upgradeToPremiumButton);
             this.buttonsPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.buttonsPanel.Name = "buttonsPanel";
-            this.buttonsPanel.Size = new System.Drawing.Size(842, 50);
+            this.buttonsPanel.Size = new System.Drawing.Size(1096, 50);
             // 
             // checkForUpdatesButton
             // 
@@ -51,7 +52,7 @@ namespace Low_Specs_Experience_X
             this.checkForUpdatesButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.checkForUpdatesButton.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
             this.checkForUpdatesButton.ForeColor = System.Drawing.Color.White;
-            this.checkForUpdatesButton.Location = new System.Drawing.Point(190, 10);
+            this.checkForUpdatesButton.Location = new System.Drawing.Point(317, 10);
             this.checkForUpdatesButton.Name = "checkForUpdatesButton";
             this.checkForUpdatesButton.Size = new System.Drawing.Size(219, 30);
             this.checkForUpdatesButton.UseVisualStyleBackColor = false;
@@ -64,7 +65,7 @@ namespace Low_Specs_Experience_X
             this.upgradeToPremiumButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.upgradeToPremiumButton.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
             this.upgradeToPremiumButton.ForeColor = System.Drawing.Color.White;
-            this.upgradeToPremiumButton.Location = new System.Drawing.Point(433, 10);
+            this.upgradeToPremiumButton.Location = new System.Drawing.Point(560, 10);
             this.upgradeToPremiumButton.Name = "upgradeToPremiumButton";
             this.upgradeToPremiumButton.Size = new System.Drawing.Size(219, 30);
             this.upgradeToPremiumButton.UseVisualStyleBackColor = false;
@@ -75,7 +76,7 @@ namespace Low_Specs_Experience_X
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
-            this.ClientSize = new System.Drawing.Size(842, 705);
+            this.ClientSize = new System.Drawing.Size(1096, 754);
             this.Controls.Add(this.newVersionPrompt);
             this.Controls.Add(this.optimizationCatalog);
             this.Controls.Add(this.buttonsPanel);
