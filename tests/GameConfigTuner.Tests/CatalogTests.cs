@@ -54,6 +54,17 @@ namespace Low_Specs_Experience_X.Tests
         }
 
         [Fact]
+        public void SuggestGame_AsksBeforeOpeningTheLink()
+        {
+            var catalog = new mainUIOptimizationCatalog();
+            using (var modals = new Modals())
+            {
+                Modals.Find<Button>(catalog, "MakeOptimizationSuggestion").PerformClick();
+                Assert.Equal(Language.MessageBox_External_Redirect_Question_Message, modals.Seen.Single().text);
+            }
+        }
+
+        [Fact]
         public void Load_WithoutGame_SaysNoGameSelected()
         {
             var (modals, controlPanel) = Load(null, Folder());

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using Low_Specs_Experience_X.Properties;
@@ -39,6 +41,21 @@ namespace Low_Specs_Experience_X.Tests
             Settings.Default.Reload();
             Assert.True(Settings.Default.neverShowAgainGettingStartedScreen);
             Assert.Equal("1920", Settings.Default.resolutionWidth);
+        }
+        [Fact]
+        public void Welcome_EachGuideLinkAsksFirst()
+        {
+            var welcome = new gettingStarted();
+            welcome.Show();
+            using (var modals = new Modals())
+            {
+                foreach (string guide in new[] { "pictureBoxGuide1", "pictureBoxGuide2" })
+                {
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Modals.Find<PictureBox>(welcome, guide), new object[] { EventArgs.Empty });
+                }
+                Assert.Equal(new[] { "External Link Redirect", "External Link Redirect" }, modals.Seen.Select(s => s.caption));
+            }
+            welcome.Close();
         }
     }
 }
