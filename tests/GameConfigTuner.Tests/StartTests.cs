@@ -42,6 +42,7 @@ namespace Low_Specs_Experience_X.Tests
             Assert.True(Settings.Default.neverShowAgainGettingStartedScreen);
             Assert.Equal("1920", Settings.Default.resolutionWidth);
         }
+
         [Fact]
         public void Welcome_EachGuideLinkAsksFirst()
         {
