@@ -38,8 +38,6 @@ namespace Low_Specs_Experience_X.Tests
             }
         }
 
-        internal static string Written(optimizationUI controlPanel) => File.ReadAllText(controlPanel.mainConfigFileSource);
-
         private static Dictionary<string, string> Dishonored2(string content = "arkBind \"w\" \"+forward\"\ng_mouseSensitivity \"0.42\"\ns_Music_Gain \"35\"\n") =>
             new Dictionary<string, string> { ["dishonored2Config.cfg"] = content };
 
