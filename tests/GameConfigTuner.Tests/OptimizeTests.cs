@@ -38,8 +38,8 @@ namespace Low_Specs_Experience_X.Tests
             }
         }
 
-        private static Dictionary<string, string> Dishonored2(string content = "arkBind \"w\" \"+forward\"\ng_mouseSensitivity \"0.42\"\ns_Music_Gain \"35\"\n") =>
-            new Dictionary<string, string> { ["dishonored2Config.cfg"] = content };
+        private static Dictionary<string, string> Dishonored2() =>
+            new Dictionary<string, string> { ["dishonored2Config.cfg"] = "arkBind \"w\" \"+forward\"\ng_mouseSensitivity \"0.42\"\ns_Music_Gain \"35\"\n" };
 
         private static Dictionary<string, string> IndianaJones() => new Dictionary<string, string>
         {
