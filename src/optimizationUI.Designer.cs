@@ -26,6 +26,7 @@ namespace Low_Specs_Experience_X
             this.frameGenerationCheckBox = new System.Windows.Forms.CheckBox();
             this.optionalSettingsButton = new System.Windows.Forms.Button();
             this.resolutionButton = new System.Windows.Forms.Button();
+            this.helpButton = new System.Windows.Forms.Button();
             this.resolutionLabel = new System.Windows.Forms.Label();
             this.optimizeButton = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
@@ -42,6 +43,7 @@ namespace Low_Specs_Experience_X
             this.panel1.Controls.Add(this.frameGenerationCheckBox);
             this.panel1.Controls.Add(this.optionalSettingsButton);
             this.panel1.Controls.Add(this.resolutionButton);
+            this.panel1.Controls.Add(this.helpButton);
             this.panel1.Controls.Add(this.resolutionLabel);
             this.panel1.Controls.Add(this.optimizeButton);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -114,9 +116,9 @@ namespace Low_Specs_Experience_X
             this.optionalSettingsButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.optionalSettingsButton.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
             this.optionalSettingsButton.ForeColor = System.Drawing.Color.White;
-            this.optionalSettingsButton.Location = new System.Drawing.Point(150, 228);
+            this.optionalSettingsButton.Location = new System.Drawing.Point(35, 228);
             this.optionalSettingsButton.Name = "optionalSettingsButton";
-            this.optionalSettingsButton.Size = new System.Drawing.Size(145, 30);
+            this.optionalSettingsButton.Size = new System.Drawing.Size(170, 30);
             this.optionalSettingsButton.Text = "Optional Settings";
             this.optionalSettingsButton.UseVisualStyleBackColor = false;
             this.optionalSettingsButton.Click += new System.EventHandler(this.optionalSettingsButton_Click);
@@ -130,14 +132,29 @@ namespace Low_Specs_Experience_X
             this.resolutionButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.resolutionButton.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
             this.resolutionButton.ForeColor = System.Drawing.Color.White;
-            this.resolutionButton.Location = new System.Drawing.Point(305, 228);
+            this.resolutionButton.Location = new System.Drawing.Point(215, 228);
             this.resolutionButton.Name = "resolutionButton";
-            this.resolutionButton.Size = new System.Drawing.Size(145, 30);
+            this.resolutionButton.Size = new System.Drawing.Size(170, 30);
             this.resolutionButton.Text = "Custom Resolution";
             this.resolutionButton.UseVisualStyleBackColor = false;
             this.resolutionButton.Click += new System.EventHandler(this.resolutionButton_Click);
             this.resolutionButton.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
             this.resolutionButton.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
+            // 
+            // helpButton
+            // 
+            this.helpButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(52)))), ((int)(((byte)(52)))), ((int)(((byte)(52)))));
+            this.helpButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.helpButton.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.helpButton.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.helpButton.ForeColor = System.Drawing.Color.White;
+            this.helpButton.Location = new System.Drawing.Point(395, 228);
+            this.helpButton.Name = "helpButton";
+            this.helpButton.Size = new System.Drawing.Size(170, 30);
+            this.helpButton.UseVisualStyleBackColor = false;
+            this.helpButton.Click += new System.EventHandler(this.helpButton_Click);
+            this.helpButton.MouseEnter += new System.EventHandler(this.ButtonMouseEnter);
+            this.helpButton.MouseLeave += new System.EventHandler(this.ButtonMouseLeave);
             // 
             // resolutionLabel
             // 
@@ -189,6 +206,7 @@ namespace Low_Specs_Experience_X
         private System.Windows.Forms.CheckBox frameGenerationCheckBox;
         private System.Windows.Forms.Button optionalSettingsButton;
         private System.Windows.Forms.Button resolutionButton;
+        private System.Windows.Forms.Button helpButton;
         private System.Windows.Forms.Label resolutionLabel;
         private System.Windows.Forms.Button optimizeButton;
     }

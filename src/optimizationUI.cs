@@ -148,6 +148,7 @@ namespace Low_Specs_Experience_X
             performanceModeButton.Text = Language.ControlPanel_Label_Performance;
             frameGenerationCheckBox.Text = Language.ControlPanel_Label_FrameGeneration_CheckBoxName;
             optimizeButton.Text = Language.ControlPanel_ButtonLabel_Optimize;
+            helpButton.Text = Language.ControlPanel_ButtonLabel_Help;
             modeShortSelection.Items.AddRange(performanceModesShort);
             modeShortSelection.SelectedIndex = 0;
             fillPresetChoices();
@@ -252,6 +253,14 @@ namespace Low_Specs_Experience_X
                 resolutionSelection.ShowDialog(this);
             }
             showStoredResolution();
+        }
+
+        private void helpButton_Click(object sender, EventArgs e)
+        {
+            using (var guides = new gettingStarted())
+            {
+                guides.ShowDialog(this);
+            }
         }
 
         /// <summary>

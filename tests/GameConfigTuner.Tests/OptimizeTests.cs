@@ -203,6 +203,20 @@ namespace Low_Specs_Experience_X.Tests
         }
 
         [Fact]
+        public void Help_OpensTheWelcomeWindow()
+        {
+            var controlPanel = new optimizationUI();
+            controlPanel.Show();
+            using (var modals = new Modals())
+            {
+                Modals.Find<Button>(controlPanel, "helpButton").PerformClick();
+                Assert.Equal(nameof(gettingStarted), modals.Seen.Single().type);
+            }
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is gettingStarted);
+            controlPanel.Close();
+        }
+
+        [Fact]
         public void Optimize_BuilderError_SaysCrashAndLeavesTheFile()
         {
             Settings.Default.resolutionWidth = "wide";
