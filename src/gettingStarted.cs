@@ -57,11 +57,12 @@ namespace Low_Specs_Experience_X
             this.closeThisWindow.MouseEnter += new System.EventHandler(this.closeThisWindowMouseEnter);
             this.closeThisWindow.MouseLeave += new System.EventHandler(this.closeThisWindowMouseLeave);
 
-            // When the window is already set to be hidden, the checkbox is not shown, so it stays
-            // unchecked for the rest of this session.
+            // When the window is already set to be hidden, the checkbox is not shown and stays
+            // checked, so closing the window keeps the user's choice.
             if (Low_Specs_Experience_X.Properties.Settings.Default.neverShowAgainGettingStartedScreen == true)
             {
                 neverShowAgainWelcomeScreen.Visible = false;
+                neverShowAgainWelcomeScreen.Checked = true;
             }
         }
 

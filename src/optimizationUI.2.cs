@@ -40,12 +40,9 @@ namespace Low_Specs_Experience_X
             // file never survives.
             if (optimizationMethod != "I")
             {
-                // updatedContent is fixed here from optionalTweaksVsyncValue as it stands at this
-                // point. The frame generation branches further down assign
-                // optionalTweaksVsyncValue only after this. Those later assignments change neither
-                // updatedContent nor the r_swapInterval line that firstConfigFileContent later
-                // copies. Moving this join below them would change the written value whenever
-                // frame generation is enabled.
+                // updatedContent is built here from optionalTweaksVsyncValue as it stands at this
+                // point. When a frame generation branch further down turns vsync off, the
+                // r_swapInterval line is set again and updatedContent joined anew after it.
                 string vsyncSettingFinalResult = $"r_swapInterval \"{optionalTweaksVsyncValue}\"";
                 firstConfigFileSourceContent.Add(vsyncSettingFinalResult);
                 // string.Join puts Environment.NewLine between lines only, so updatedContent has
@@ -280,8 +277,7 @@ namespace Low_Specs_Experience_X
             {
                 // This runs after the compatibility-mode check, so NVIDIA frame generation sets
                 // AAMode back to "2" even when compatibility mode chose "1". It also forces
-                // optionalTweaksVsyncValue to "0", but updatedContent has already been built by
-                // then.
+                // optionalTweaksVsyncValue to "0", which reaches updatedContent below.
                 if (frameGenerationNvidia)
                 {
                     frameGenerationNvidiaValue = "1";
@@ -307,7 +303,7 @@ namespace Low_Specs_Experience_X
                 if (optionalTweaks_FrameGenIsEnabled)
                 {
                     // AMD frame generation also forces optionalTweaksVsyncValue to "0" and AAMode
-                    // to "3". Like the NVIDIA branch, it runs after updatedContent was built.
+                    // to "3", like the NVIDIA branch.
                     if (frameGenerationAMD)
                     {
                         frameGenerationAMDValue = "1";
@@ -324,6 +320,11 @@ namespace Low_Specs_Experience_X
                     frameGenerationAMDValue = "0";
                 }
 
+            }
+            if (optimizationMethod != "I")
+            {
+                firstConfigFileSourceContent[firstConfigFileSourceContent.Count - 1] = $"r_swapInterval \"{optionalTweaksVsyncValue}\"";
+                updatedContent = string.Join(Environment.NewLine, firstConfigFileSourceContent);
             }
 
             // Merge all blocks.

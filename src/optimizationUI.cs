@@ -438,8 +438,8 @@ namespace Low_Specs_Experience_X
                 // height, a non-integer AAModeResolutionScale, or an int overflow.
                 int resolutionHeightGbl = int.Parse(Settings.Default.resolutionHeight);
                 // 720 on a 1080 display gives 0.6667. Both operands are cast to double, so a zero
-                // display height gives infinity or NaN rather than an exception. Either result
-                // fails the range check below.
+                // display height gives infinity or NaN rather than an exception. Infinity is
+                // capped at 1 below, and NaN fails the range check.
                 double myScaleResolutionNormalZeroToOneGbl = (double)resolutionHeightGbl / (double)primaryDisplayResolutionHeight;
 
                 // This needs a plain integer string. After a successful earlier call the field
@@ -450,13 +450,13 @@ namespace Low_Specs_Experience_X
 
                 // The product is already a double before the division, so dividing by 100 keeps
                 // the fraction. For example, 720 of 1080 with tier "04" gives 0.6667 × 80 / 100 =
-                // 0.5333.
-                double playerConfigSetResolutionScaledForDarkPlaces = myScaleResolutionNormalZeroToOneGbl * AAModeResolutionScaleParseBasedGbl / 100;
+                // 0.5333. A result above 1, when the chosen height is larger than the display
+                // height, is capped at 1.
+                double playerConfigSetResolutionScaledForDarkPlaces = Math.Min(myScaleResolutionNormalZeroToOneGbl * AAModeResolutionScaleParseBasedGbl / 100, 1);
 
-                // When the result lies outside 0 to 1, this block is skipped. That happens, for
-                // example, when the chosen height is larger than the display height or the ratio
-                // is NaN. AAModeResolutionScale then keeps the whole-number percentage string from
-                // the tables above, and that string is written as is.
+                // When the result lies outside 0 to 1, this block is skipped. That happens when
+                // the ratio is NaN or negative. AAModeResolutionScale then keeps the whole-number
+                // percentage string from the tables above, and that string is written as is.
                 if (playerConfigSetResolutionScaledForDarkPlaces >= 0 && playerConfigSetResolutionScaledForDarkPlaces <= 1)
                 {
                     // Truncates to two decimals so the scale is never rounded up. For example,
@@ -469,9 +469,9 @@ namespace Low_Specs_Experience_X
                         roundedDown = 0.3;
                     }
                     // F2 always gives two decimals, for example "0.30" rather than "0.3". It
-                    // formats with the current culture, so the decimal separator follows the
-                    // Windows regional setting.
-                    AAModeResolutionScale = roundedDown.ToString("F2");
+                    // formats with the invariant culture, so the decimal separator is a point
+                    // whatever the Windows regional setting.
+                    AAModeResolutionScale = roundedDown.ToString("F2", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             catch

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -203,17 +204,21 @@ namespace Low_Specs_Experience_X.Tests
         }
 
         [Fact]
-        public void Help_OpensTheWelcomeWindow()
+        public void Help_OpensTheWelcomeWindow_AndClosingItKeepsItHidden()
         {
+            Settings.Default.neverShowAgainGettingStartedScreen = true;
             var controlPanel = new optimizationUI();
             controlPanel.Show();
             using (var modals = new Modals())
             {
+                modals.Answer = welcome => Modals.Find<Button>(welcome, "closeThisWindow").PerformClick();
                 Modals.Find<Button>(controlPanel, "helpButton").PerformClick();
                 Assert.Equal(nameof(gettingStarted), modals.Seen.Single().type);
             }
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is gettingStarted);
             controlPanel.Close();
+            Settings.Default.Reload();
+            Assert.True(Settings.Default.neverShowAgainGettingStartedScreen);
         }
 
         [Fact]
@@ -229,11 +234,21 @@ namespace Low_Specs_Experience_X.Tests
         [InlineData("300", true, 6, "0.30")]   // preset G: 300 / display height x 50 % is under the 0.30 floor
         [InlineData("tall", false, 2, "0.70")] // preset 03: a stored height that is no number falls back to 03's fraction
         [InlineData("tall", true, 0, "0.85")]  // preset A: the performance fallback
-        public void Dishonored2_ResolutionScale_FloorAndFallbacks(string storedHeight, bool performance, int preset, string scale)
+        [InlineData("4320", false, 3, "1.00")] // preset 04: a height above the display's is capped at 1
+        public void Dishonored2_ResolutionScale_FloorCapAndFallbacks(string storedHeight, bool performance, int preset, string scale)
         {
             Settings.Default.resolutionHeight = storedHeight;
-            var lines = Lines(Optimize("Dishonored 2", Dishonored2(), performance, preset).controlPanel.mainConfigFileSource);
-            Assert.Contains("rs_minimumResolutionScale \"" + scale + "\"", lines);
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE"); // a comma as decimal separator
+            try
+            {
+                var lines = Lines(Optimize("Dishonored 2", Dishonored2(), performance, preset).controlPanel.mainConfigFileSource);
+                Assert.Contains("rs_minimumResolutionScale \"" + scale + "\"", lines);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
