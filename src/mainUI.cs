@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Low_Specs_Experience_X.Properties;
 using Low_Specs_Experience_X.Resources;
-using welraVo;
 
 namespace Low_Specs_Experience_X
 {
@@ -29,7 +28,7 @@ namespace Low_Specs_Experience_X
         {
             int[] currentParts = current.Split('.').Select(int.Parse).ToArray();
             int[] latestParts = latest.Split('.').Select(int.Parse).ToArray();
-            foreach (enVerion part in new[] { enVerion.EMajor, enVerion.EMinor, enVerion.EBuild })
+            foreach (VersionPart part in new[] { VersionPart.EMajor, VersionPart.EMinor, VersionPart.EBuild })
             {
                 if (latestParts[(int)part] != currentParts[(int)part])
                 {

@@ -1,9 +1,9 @@
-namespace welraVo
+namespace Low_Specs_Experience_X
 {
     /// <summary>
     /// Parts of a version number.
     /// </summary>
-    public enum enVerion : int
+    public enum VersionPart : int
     {
         /// <summary>
         /// Unknown part.
