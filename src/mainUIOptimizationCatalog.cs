@@ -15,7 +15,7 @@ namespace Low_Specs_Experience_X
     public partial class mainUIOptimizationCatalog : UserControl
     {
         private Panel panel2;
-        private Label optimizationSuggestonsText;
+        private Label optimizationSuggestionsText;
         private Button MakeOptimizationSuggestion;
         private Panel panel1;
         private Panel panel6;

@@ -9,7 +9,7 @@ namespace Low_Specs_Experience_X {
         /// </summary>
         private void InitializeComponent() {
             this.panel2 = new System.Windows.Forms.Panel();
-            this.optimizationSuggestonsText = new System.Windows.Forms.Label();
+            this.optimizationSuggestionsText = new System.Windows.Forms.Label();
             this.MakeOptimizationSuggestion = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel6 = new System.Windows.Forms.Panel();
@@ -41,7 +41,7 @@ namespace Low_Specs_Experience_X {
             // panel2
             // 
             this.panel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
-            this.panel2.Controls.Add(this.optimizationSuggestonsText);
+            this.panel2.Controls.Add(this.optimizationSuggestionsText);
             this.panel2.Controls.Add(this.MakeOptimizationSuggestion);
             this.panel2.Controls.Add(this.panel1);
             this.panel2.Controls.Add(this.primaryUpperCenterText);
@@ -51,17 +51,17 @@ namespace Low_Specs_Experience_X {
             this.panel2.Size = new System.Drawing.Size(842, 655);
             this.panel2.TabIndex = 8;
             // 
-            // optimizationSuggestonsText
+            // optimizationSuggestionsText
             // 
-            this.optimizationSuggestonsText.BackColor = System.Drawing.Color.Transparent;
-            this.optimizationSuggestonsText.Font = new System.Drawing.Font("Segoe UI", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.optimizationSuggestonsText.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.optimizationSuggestonsText.Location = new System.Drawing.Point(0, 568);
-            this.optimizationSuggestonsText.Name = "optimizationSuggestonsText";
-            this.optimizationSuggestonsText.Size = new System.Drawing.Size(842, 20);
-            this.optimizationSuggestonsText.TabIndex = 107;
-            this.optimizationSuggestonsText.Text = "Is a specific game missing from the optimization catalog?";
-            this.optimizationSuggestonsText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.optimizationSuggestionsText.BackColor = System.Drawing.Color.Transparent;
+            this.optimizationSuggestionsText.Font = new System.Drawing.Font("Segoe UI", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.optimizationSuggestionsText.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.optimizationSuggestionsText.Location = new System.Drawing.Point(0, 568);
+            this.optimizationSuggestionsText.Name = "optimizationSuggestionsText";
+            this.optimizationSuggestionsText.Size = new System.Drawing.Size(842, 20);
+            this.optimizationSuggestionsText.TabIndex = 107;
+            this.optimizationSuggestionsText.Text = "Is a specific game missing from the optimization catalog?";
+            this.optimizationSuggestionsText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // MakeOptimizationSuggestion
             // 

@@ -42,7 +42,7 @@ namespace Low_Specs_Experience_X
             }
 
             // OPTIONAL TWEAKS -> VSYNC
-            if (optionalTweaks_VsyncIsEnabled == true)
+            if (optionalTweaks_VsyncIsEnabled)
             {
                 // These are strings so they can be appended directly to the VerticalSync line.
                 // They are assigned before the file is read, so they change even if the read below
@@ -69,7 +69,7 @@ namespace Low_Specs_Experience_X
             // These copied lines are the only part of the old file that survives. The output is
             // built only from the fixed lists below, so any key not read here is dropped from the
             // rewritten file.
-            string sfxVoulme = GetConfigValue(mainConfigFileContentLines, "SFXVolume", "SFXVolume                   7");
+            string sfxVolume = GetConfigValue(mainConfigFileContentLines, "SFXVolume", "SFXVolume                   7");
             string musicVolume = GetConfigValue(mainConfigFileContentLines, "MusicVolume", "MusicVolume                 7");
             string masterVolume = GetConfigValue(mainConfigFileContentLines, "MasterVolume", "MasterVolume                10");
             string musicEnabled = GetConfigValue(mainConfigFileContentLines, "MusicEnabled", "MusicEnabled                1");
@@ -171,7 +171,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -223,7 +223,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -275,7 +275,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -328,7 +328,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -380,7 +380,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -432,7 +432,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -655,7 +655,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -706,7 +706,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -757,7 +757,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -808,7 +808,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -859,7 +859,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -910,7 +910,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -961,7 +961,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -1012,7 +1012,7 @@ namespace Low_Specs_Experience_X
                         "ForceMultithreadedD3D       0",
                         "IgnoreVendorPresets         0",
                         brightness,
-                        sfxVoulme,
+                        sfxVolume,
                         musicVolume,
                         masterVolume,
                         musicEnabled,
@@ -1266,7 +1266,7 @@ namespace Low_Specs_Experience_X
                     "ForceMultithreadedD3D       0",
                     "IgnoreVendorPresets         0",
                     brightness,
-                    sfxVoulme,
+                    sfxVolume,
                     musicVolume,
                     masterVolume,
                     musicEnabled,
