@@ -59,7 +59,7 @@ namespace Low_Specs_Experience_X
 
             // When the window is already set to be hidden, the checkbox is not shown and stays
             // checked, so closing the window keeps the user's choice.
-            if (Low_Specs_Experience_X.Properties.Settings.Default.neverShowAgainGettingStartedScreen == true)
+            if (Low_Specs_Experience_X.Properties.Settings.Default.neverShowAgainGettingStartedScreen)
             {
                 neverShowAgainWelcomeScreen.Visible = false;
                 neverShowAgainWelcomeScreen.Checked = true;

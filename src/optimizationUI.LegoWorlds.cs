@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Low_Specs_Experience_X
 {
-public partial class optimizationUI : global::System.Windows.Forms.Form
+public partial class optimizationUI : Form
 {
     /// <summary>
     /// Builds the game's main settings text from the chosen preset, plus three extra content fields

@@ -350,38 +350,38 @@ namespace Low_Specs_Experience_X
                 {
                     // At 100 the scale is the height ratio itself. For example, 720 of 1080 gives
                     // 0.6667, which is truncated to 0.66.
-                    AAModeResolutionScale = ("100");
+                    AAModeResolutionScale = "100";
                 }
 
                 if (optimizationMethod == "05")
                 {
                     // Example: 900 of 1080 gives 0.8333 × 85 / 100 = 0.7083, which is written as
                     // 0.70.
-                    AAModeResolutionScale = ("85");
+                    AAModeResolutionScale = "85";
                 }
 
                 if (optimizationMethod == "04")
                 {
-                    AAModeResolutionScale = ("80");
+                    AAModeResolutionScale = "80";
                 }
 
                 if (optimizationMethod == "03")
                 {
                     // "03" shares 80 with "04"; these two tiers differ only in the config text
                     // below. Their fallbacks in the catch block also differ.
-                    AAModeResolutionScale = ("80");
+                    AAModeResolutionScale = "80";
                 }
 
                 if (optimizationMethod == "02")
                 {
-                    AAModeResolutionScale = ("70");
+                    AAModeResolutionScale = "70";
                 }
 
                 if (optimizationMethod == "01")
                 {
                     // At 60, any height ratio below 0.50 ends at the 0.30 floor, since 0.5 × 60 /
                     // 100 = 0.30.
-                    AAModeResolutionScale = ("60");
+                    AAModeResolutionScale = "60";
                 }
             }
 
@@ -394,38 +394,38 @@ namespace Low_Specs_Experience_X
                 // custom "I", leaves AAModeResolutionScale as it was.
                 if (optimizationMethod == "A")
                 {
-                    AAModeResolutionScale = ("80");
+                    AAModeResolutionScale = "80";
                 }
                 if (optimizationMethod == "B")
                 {
-                    AAModeResolutionScale = ("80");
+                    AAModeResolutionScale = "80";
                 }
                 if (optimizationMethod == "C")
                 {
-                    AAModeResolutionScale = ("70");
+                    AAModeResolutionScale = "70";
                 }
                 if (optimizationMethod == "D")
                 {
-                    AAModeResolutionScale = ("70");
+                    AAModeResolutionScale = "70";
                 }
                 if (optimizationMethod == "E")
                 {
-                    AAModeResolutionScale = ("60");
+                    AAModeResolutionScale = "60";
                 }
                 if (optimizationMethod == "F")
                 {
-                    AAModeResolutionScale = ("60");
+                    AAModeResolutionScale = "60";
                 }
                 if (optimizationMethod == "G")
                 {
                     // 50 is the lowest percentage, so G and H hit the 0.30 floor for any ratio
                     // below 0.60. For example, 600 of 1080 gives 0.2778, which is truncated to
                     // 0.27 and then raised to 0.30.
-                    AAModeResolutionScale = ("50");
+                    AAModeResolutionScale = "50";
                 }
                 if (optimizationMethod == "H")
                 {
-                    AAModeResolutionScale = ("50");
+                    AAModeResolutionScale = "50";
                 }
 
             }
@@ -452,16 +452,16 @@ namespace Low_Specs_Experience_X
                 // the fraction. For example, 720 of 1080 with tier "04" gives 0.6667 × 80 / 100 =
                 // 0.5333. A result above 1, when the chosen height is larger than the display
                 // height, is capped at 1.
-                double playerConfigSetResolutionScaledForDarkPlaces = Math.Min(myScaleResolutionNormalZeroToOneGbl * AAModeResolutionScaleParseBasedGbl / 100, 1);
+                double resolutionScaleGbl = Math.Min(myScaleResolutionNormalZeroToOneGbl * AAModeResolutionScaleParseBasedGbl / 100, 1);
 
                 // When the result lies outside 0 to 1, this block is skipped. That happens when
                 // the ratio is NaN or negative. AAModeResolutionScale then keeps the whole-number
                 // percentage string from the tables above, and that string is written as is.
-                if (playerConfigSetResolutionScaledForDarkPlaces >= 0 && playerConfigSetResolutionScaledForDarkPlaces <= 1)
+                if (resolutionScaleGbl >= 0 && resolutionScaleGbl <= 1)
                 {
                     // Truncates to two decimals so the scale is never rounded up. For example,
                     // 0.5333 becomes 0.53 and 0.999 becomes 0.99.
-                    double roundedDown = Math.Floor(playerConfigSetResolutionScaledForDarkPlaces * 100) / 100;
+                    double roundedDown = Math.Floor(resolutionScaleGbl * 100) / 100;
                     // Lower bound of 0.30. For example, 480 of 1080 with tier "G" gives 0.2222,
                     // which is truncated to 0.22 and then raised to 0.30.
                     if (roundedDown < 0.3)
@@ -485,27 +485,27 @@ namespace Low_Specs_Experience_X
                     // example, "03" uses 80 above but 0.70 here.
                     if (optimizationMethod == "06")
                     {
-                        AAModeResolutionScale = ("1.00");
+                        AAModeResolutionScale = "1.00";
                     }
                     if (optimizationMethod == "05")
                     {
-                        AAModeResolutionScale = ("0.85");
+                        AAModeResolutionScale = "0.85";
                     }
                     if (optimizationMethod == "04")
                     {
-                        AAModeResolutionScale = ("0.80");
+                        AAModeResolutionScale = "0.80";
                     }
                     if (optimizationMethod == "03")
                     {
-                        AAModeResolutionScale = ("0.70");
+                        AAModeResolutionScale = "0.70";
                     }
                     if (optimizationMethod == "02")
                     {
-                        AAModeResolutionScale = ("0.60");
+                        AAModeResolutionScale = "0.60";
                     }
                     if (optimizationMethod == "01")
                     {
-                        AAModeResolutionScale = ("0.50");
+                        AAModeResolutionScale = "0.50";
                     }
                 }
 
@@ -517,35 +517,35 @@ namespace Low_Specs_Experience_X
                     // keeps whatever value the field held, even after an exception.
                     if (optimizationMethod == "A")
                     {
-                        AAModeResolutionScale = ("0.85");
+                        AAModeResolutionScale = "0.85";
                     }
                     if (optimizationMethod == "B")
                     {
-                        AAModeResolutionScale = ("0.80");
+                        AAModeResolutionScale = "0.80";
                     }
                     if (optimizationMethod == "C")
                     {
-                        AAModeResolutionScale = ("0.75");
+                        AAModeResolutionScale = "0.75";
                     }
                     if (optimizationMethod == "D")
                     {
-                        AAModeResolutionScale = ("0.70");
+                        AAModeResolutionScale = "0.70";
                     }
                     if (optimizationMethod == "E")
                     {
-                        AAModeResolutionScale = ("0.65");
+                        AAModeResolutionScale = "0.65";
                     }
                     if (optimizationMethod == "F")
                     {
-                        AAModeResolutionScale = ("0.60");
+                        AAModeResolutionScale = "0.60";
                     }
                     if (optimizationMethod == "G")
                     {
-                        AAModeResolutionScale = ("0.55");
+                        AAModeResolutionScale = "0.55";
                     }
                     if (optimizationMethod == "H")
                     {
-                        AAModeResolutionScale = ("0.50");
+                        AAModeResolutionScale = "0.50";
                     }
                 }
             }
